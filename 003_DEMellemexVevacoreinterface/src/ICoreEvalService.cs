@@ -1,0 +1,23 @@
+using System;
+using Android.Runtime;
+
+namespace DE.Mellemex.Vevacoreinterface
+{
+    // Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreEvalService']"
+    [Register ("de/mellemex/vevacoreinterface/ICoreEvalService", "", "DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker")]
+    public interface ICoreEvalService : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
+    {
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreEvalService']/method[@name='computeReadingsGrid' and count(parameter)=2 and parameter[1][@type='de.mellemex.vevacoreinterface.model.ComputeReadingsGridParameters'] and parameter[2][@type='de.mellemex.vevacoreinterface.callbacks.CoreProgressListener']]"
+        [Register ("computeReadingsGrid", "(Lde/mellemex/vevacoreinterface/model/ComputeReadingsGridParameters;Lde/mellemex/vevacoreinterface/callbacks/CoreProgressListener;)Lde/mellemex/vevacoreinterface/callbacks/CoreTask;", "GetComputeReadingsGrid_Lde_mellemex_vevacoreinterface_model_ComputeReadingsGridParameters_Lde_mellemex_vevacoreinterface_callbacks_CoreProgressListener_Handler:DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker, XamarinDependency.LibraryBindings")]
+        DE.Mellemex.Vevacoreinterface.Callbacks.CoreTask? ComputeReadingsGrid (DE.Mellemex.Vevacoreinterface.Model.ComputeReadingsGridParameters? parameters, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreProgressListener? listener);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreEvalService']/method[@name='searchBoreholeTarget' and count(parameter)=3 and parameter[1][@type='de.mellemex.vevacoreinterface.model.SearchBoreholeTargetParameters'] and parameter[2][@type='de.mellemex.vevacoreinterface.callbacks.CoreProgressListener'] and parameter[3][@type='de.mellemex.vevacoreinterface.callbacks.CoreTargetResultListener']]"
+        [Register ("searchBoreholeTarget", "(Lde/mellemex/vevacoreinterface/model/SearchBoreholeTargetParameters;Lde/mellemex/vevacoreinterface/callbacks/CoreProgressListener;Lde/mellemex/vevacoreinterface/callbacks/CoreTargetResultListener;)Lde/mellemex/vevacoreinterface/callbacks/CoreTask;", "GetSearchBoreholeTarget_Lde_mellemex_vevacoreinterface_model_SearchBoreholeTargetParameters_Lde_mellemex_vevacoreinterface_callbacks_CoreProgressListener_Lde_mellemex_vevacoreinterface_callbacks_CoreTargetResultListener_Handler:DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker, XamarinDependency.LibraryBindings")]
+        DE.Mellemex.Vevacoreinterface.Callbacks.CoreTask? SearchBoreholeTarget (DE.Mellemex.Vevacoreinterface.Model.SearchBoreholeTargetParameters? parameters, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreProgressListener? progressListener, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreTargetResultListener? resultListener);
+
+        // Metadata.xml XPath method reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreEvalService']/method[@name='searchSurfaceFieldTargets' and count(parameter)=4 and parameter[1][@type='de.mellemex.vevacoreinterface.model.SearchSurfaceTargetsParameters'] and parameter[2][@type='de.mellemex.vevacoreinterface.callbacks.CoreProgressListener'] and parameter[3][@type='de.mellemex.vevacoreinterface.callbacks.CoreEstimatedTimeListener'] and parameter[4][@type='de.mellemex.vevacoreinterface.callbacks.CoreTargetResultListener']]"
+        [Register ("searchSurfaceFieldTargets", "(Lde/mellemex/vevacoreinterface/model/SearchSurfaceTargetsParameters;Lde/mellemex/vevacoreinterface/callbacks/CoreProgressListener;Lde/mellemex/vevacoreinterface/callbacks/CoreEstimatedTimeListener;Lde/mellemex/vevacoreinterface/callbacks/CoreTargetResultListener;)Lde/mellemex/vevacoreinterface/callbacks/CoreTask;", "GetSearchSurfaceFieldTargets_Lde_mellemex_vevacoreinterface_model_SearchSurfaceTargetsParameters_Lde_mellemex_vevacoreinterface_callbacks_CoreProgressListener_Lde_mellemex_vevacoreinterface_callbacks_CoreEstimatedTimeListener_Lde_mellemex_vevacoreinterface_callbacks_CoreTargetResultListener_Handler:DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker, XamarinDependency.LibraryBindings")]
+        DE.Mellemex.Vevacoreinterface.Callbacks.CoreTask? SearchSurfaceFieldTargets (DE.Mellemex.Vevacoreinterface.Model.SearchSurfaceTargetsParameters? parameters, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreProgressListener? progressListener, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreEstimatedTimeListener? estimationListener, DE.Mellemex.Vevacoreinterface.Callbacks.ICoreTargetResultListener? resultListener);
+    }
+}
