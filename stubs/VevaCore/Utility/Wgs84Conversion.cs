@@ -24,11 +24,14 @@ namespace VevaCore.Utility
 			}).ToList ();
 		}
 
-		public static ProjectedPoint Wgs84ToProjected (ProjectedCoordSystem cs, GeodeticPoint point)
+		public static List<ProjectedPoint> Wgs84ToProjected (ProjectedCoordSystem cs, List<GeodeticPoint> points)
 		{
-			double x = point.Longitude.Degrees, y = point.Latitude.Degrees, z = point.HeightAboveEllipsoid;
-			factory.CreateFromCoordinateSystems (GeographicCoordinateSystem.WGS84, cs.System).MathTransform.Transform (ref x, ref y, ref z);
-			return new ProjectedPoint (x, y, z);
+			var transform = factory.CreateFromCoordinateSystems (GeographicCoordinateSystem.WGS84, cs.System).MathTransform;
+			return points.Select (p => {
+				double x = p.Longitude.Degrees, y = p.Latitude.Degrees, z = p.HeightAboveEllipsoid;
+				transform.Transform (ref x, ref y, ref z);
+				return new ProjectedPoint (x, y, z);
+			}).ToList ();
 		}
 
 		/// <summary>X east, Y north, Z up, in metres from the reference point.</summary>
