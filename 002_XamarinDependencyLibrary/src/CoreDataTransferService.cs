@@ -16,6 +16,7 @@ using VevaCore.IO.Import;
 using VevaCore.Utility;
 using XamarinDependency.Library.common;
 using String = System.String;
+using DatumMeta = VevaCore.Geodesy.Metadata.MetaItems.Datums.DatumMeta;
 
 namespace XamarinDependency.Library
 {
@@ -121,7 +122,7 @@ namespace XamarinDependency.Library
         {
             // The listener is dereferenced without a null check, so although the parameter is
             // nullable, a listener is required here.
-            progressListener.OnProgressUpdate(5L);
+            progressListener.OnProgressUpdate(5);
             try
             {
                 Veva3Import.ImportProject(inputProjectFilePath, e4xOutputDir);
@@ -134,7 +135,7 @@ namespace XamarinDependency.Library
                 // mutually exclusive for the listener.
                 return;
             }
-            progressListener.OnProgressUpdate(100L);
+            progressListener.OnProgressUpdate(100);
         }
 
         public CoreTask TransformE4XToLegacyFormat(TransformE4XToLegacyParameters parameters,
@@ -418,7 +419,7 @@ namespace XamarinDependency.Library
                     return;
             }
 
-            progressListener.OnProgressUpdate(100L);
+            progressListener.OnProgressUpdate(100);
         }
 
         /// <summary>

@@ -5,6 +5,7 @@ using Android.Util;
 using DE.Mellemex.Vevacoreinterface;
 using DE.Mellemex.Vevacoreinterface.Model;
 using Java.Lang;
+using XamarinDependency.Library.common;
 
 namespace XamarinDependency.Library
 {

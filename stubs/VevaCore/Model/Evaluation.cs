@@ -132,10 +132,12 @@ namespace VevaCore.Evaluation
 		/// <summary>The strongest anomaly between the two depths (reading z); null when no reading there deviates.</summary>
 		public static Target? ComputeTarget (List<SensorTrackBase> tracks, RawValueMix? rawValueMix, double minDepth, double maxDepth)
 		{
-			var strongest = tracks.SelectMany (t => t.Readings.Select (r => (Track: t, Reading: r, Value: rawValueMix?.Apply (r.RawValues) ?? r.ProcessedValue)))
-				.Where (x => x.Reading.Z >= minDepth && x.Reading.Z <= maxDepth)
-				.MaxBy (x => Math.Abs (x.Value));
-			if (strongest.Track == null || strongest.Value == 0)
+			var readings = tracks.SelectMany (t => t.Readings.Select (r => (Track: t, Reading: r, Value: rawValueMix?.Apply (r.RawValues) ?? r.ProcessedValue)))
+				.Where (x => x.Reading.Z >= minDepth && x.Reading.Z <= maxDepth).ToList ();
+			if (readings.Count == 0)
+				return null;
+			var strongest = readings.MaxBy (x => Math.Abs (x.Value));
+			if (strongest.Value == 0)
 				return null;
 			var now = DateTimeOffset.UtcNow;
 			var r = strongest.Reading;
