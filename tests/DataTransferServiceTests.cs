@@ -167,15 +167,19 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_WithoutGeodesyMetadataTheErrorIsReportedAndTheExportStillDone()
+        public void J5_AProjectionNotFoundLeavesTheExportInLocalCoordinates()
         {
-            service.SetBaseWorkingDirectory(directory);
-            var listener = Export(CoreExportFormat.Uxo, new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89"));
+            const string local = "# Coordinates: local, metres east and north of the project's reference point";
+            var unknown = Export(CoreExportFormat.Uxo, new ProjectionMeta(9999, "None", 6258, "ETRS89"));
+            unknown.Await(l => l.Progress.Contains(100));
+            Assert.Empty(unknown.Errors);
+            Assert.Contains(local, File.ReadAllLines(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
 
-            listener.Await(l => l.Progress.Contains(100));
-            Assert.Equal(CoreError.InvalidInput, listener.Errors.Single().Cause);
-            Assert.Contains("# Coordinates: local, metres east and north of the project's reference point",
-                File.ReadAllLines(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
+            service.SetBaseWorkingDirectory(directory);
+            var unreadable = Export(CoreExportFormat.Uxo, new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89"));
+            unreadable.Await(l => l.Progress.Contains(100));
+            Assert.Equal(CoreError.InvalidInput, unreadable.Errors.Single().Cause);
+            Assert.Contains(local, File.ReadAllLines(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
         }
 
         [Fact]
