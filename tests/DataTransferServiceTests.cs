@@ -144,6 +144,7 @@ namespace XamarinDependency.Tests
                 var file = Path.Combine(directory, "out", "Legacy", "F1." + format.ToString().ToLowerInvariant());
                 Assert.True(File.Exists(file), file);
             }
+            Assert.Equal(new[] { "EVA2000;FIELD", "FIELD;F1;30" }, File.ReadLines(Path.Combine(directory, "out", "Legacy", "F1.efl")).Take(2));
             Assert.Contains("<coordinates>13.4", File.ReadAllText(Path.Combine(directory, "out", "Legacy", "F1.kml")));
             Assert.StartsWith("Easting;Northing;Height;Value;Time;Track", File.ReadAllText(Path.Combine(directory, "out", "Legacy", "F1.csv")));
         }

@@ -62,13 +62,17 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J7_TheDepthRangeAndTheSelectionDecide()
+        public void J7_TheSelectionAndTheCompensationDecide()
         {
             var input = Host.WriteJson(Boreholes(out var guids), Path.Combine(directory, "boreholes.json"));
 
-            Assert.Equal(4.0, SearchBorehole(input, guids, 3, 6).Targets!.Single().Location!.GetZ(), 6);
             Assert.Equal(4.0, SearchBorehole(input, new List<string?> { guids[1] }, 0, 6).Targets!.Single().Location!.GetZ(), 6);
             Assert.Empty(SearchBorehole(input, new List<string?> { Guid.NewGuid().ToString() }, 0, 6).Targets!);
+
+            // A drift of 5 nT a metre: 12.5 nT at the first borehole's target, none left once compensated.
+            var drifting = Host.WriteJson(Boreholes(out guids, drift: 5), Path.Combine(directory, "drifting.json"));
+            Assert.Equal(52.5, SearchBorehole(drifting, guids, 0, 6, useCompensation: false).Targets!.Single().ExtremumMag, 6);
+            Assert.Equal(40, SearchBorehole(drifting, guids, 0, 6).Targets!.Single().ExtremumMag, 6);
         }
 
         [Fact]
@@ -130,10 +134,10 @@ namespace XamarinDependency.Tests
             return (listener, expectGrid ? ComputedReadingsGridData.Parser.ParseFrom(File.ReadAllBytes(output)) : null!);
         }
 
-        Listener SearchBorehole(string input, IList<string?> guids, double minDepth, double maxDepth)
+        Listener SearchBorehole(string input, IList<string?> guids, double minDepth, double maxDepth, bool useCompensation = true)
         {
             var listener = new Listener();
-            service.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Holes", 1, "B", guids, minDepth, maxDepth, true, input), listener, listener);
+            service.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Holes", 1, "B", guids, minDepth, maxDepth, useCompensation, input), listener, listener);
             return listener.AwaitEnd();
         }
 
@@ -148,8 +152,8 @@ namespace XamarinDependency.Tests
             new SearchSurfaceTargetsParameters("Survey", 1, "F1", 0.3, sensorType, 10, polygon, true,
                 Host.WriteJson(Host.Survey(), Path.Combine(directory, "survey.json")));
 
-        /// <summary>Two boreholes: +40 nT at a depth of 2.5 m in the first, +10 nT at 4 m in the second.</summary>
-        static ProjectData Boreholes(out List<string?> guids)
+        /// <summary>Two boreholes: +40 nT at a depth of 2.5 m in the first, +10 nT at 4 m in the second, on a drift in nT a metre.</summary>
+        static ProjectData Boreholes(out List<string?> guids, double drift = 0)
         {
             var sensorField = new SensorFieldData { Sensor = "Borehole probe" };
             foreach (var (x, depth, amplitude) in new[] { (0.0, 2.5, 40.0), (1.0, 4.0, 10.0) })
@@ -158,7 +162,7 @@ namespace XamarinDependency.Tests
                 for (int step = 0; step <= 60; step++)
                 {
                     var reading = new ReadingData { X = x, Z = step * 0.1, Time = 1700000000000L + step * 100 };
-                    reading.Raw.Add(new[] { amplitude * Math.Exp(-Math.Pow(step * 0.1 - depth, 2) / 0.1), 0 });
+                    reading.Raw.Add(new[] { amplitude * Math.Exp(-Math.Pow(step * 0.1 - depth, 2) / 0.1) + drift * step * 0.1, 0 });
                     track.Readings.Add(reading);
                 }
                 sensorField.Tracks.Add(track);

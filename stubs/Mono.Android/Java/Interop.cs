@@ -1,7 +1,6 @@
 // Stand-in for Java.Interop of the Android runtime (Mono.Android); see README.md. Only the
 // members that the project's files call; the work is done by the Java side in JavaSide/.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices;
 using JavaSide;
@@ -161,24 +160,13 @@ namespace Java.Interop
 		}
 	}
 
+	/// <summary>The binding's type registrations compile against it; JavaSide/Vm.cs finds registered types by their [Register] attribute.</summary>
 	public static class TypeManager
 	{
-		static readonly List<(string Package, Converter<string, Type> Lookup)> packages = new ();
-
 		public static void RegisterPackages (string[] packages, Converter<string, Type>[] lookups)
 		{
-			lock (TypeManager.packages)
-				TypeManager.packages.AddRange (packages.Zip (lookups));
 		}
 
-		/// <summary>The managed type name for a Java type, from entries of the form "java/Type:Managed.Type, Assembly".</summary>
-		public static string? LookupTypeMapping (string[] mappings, string javaType) =>
-			mappings.Select (m => m.Split (':', 2)).FirstOrDefault (m => m [0] == javaType)?[1];
-
-		internal static Type? Lookup (string javaType)
-		{
-			lock (packages)
-				return packages.Where (p => javaType.StartsWith (p.Package + "/")).Select (p => p.Lookup (javaType)).FirstOrDefault (t => t != null);
-		}
+		public static string? LookupTypeMapping (string[] mappings, string javaType) => throw new NotSupportedException ();
 	}
 }

@@ -92,10 +92,6 @@ namespace Java.Lang
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
 	public sealed class Long : Number
 	{
-		internal Long (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
-		{
-		}
-
 		public Long (long value) : base (Vm.NewRef (new JavaObject (Vm.FindClass ("java/lang/Long"), value)), JniHandleOwnership.TransferLocalRef)
 		{
 		}

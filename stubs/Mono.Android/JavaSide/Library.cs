@@ -1,12 +1,11 @@
 // Stand-in for the Java library de.mellemex.vevacoreinterface (which cannot be had), and for
 // the few java.lang behaviours the bindings rely on; see README.md. A data class's fields are
 // its constructor parameters in order, as the binding's [Register(".ctor", …)] constructor names
-// them, so getX/isX/setX, componentN and copy follow from them; the enums come from one table.
+// them, so getX/setX follow from them; the enums come from one table.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
-using System.Runtime.CompilerServices;
 
 namespace JavaSide
 {
@@ -30,24 +29,12 @@ namespace JavaSide
 		public static object? Call (JavaObject target, string name, string signature, object?[] args)
 		{
 			var fields = target.Fields;
-			if (name == "copy") {
-				var copy = new JavaObject (target.Class);
-				for (int i = 0; i < args.Length; i++)
-					copy.Fields.Add (fields.GetAt (i).Key, args [i]);
-				return copy;
-			}
-			if (name.StartsWith ("component") && int.TryParse (name ["component".Length..], out var n))
-				return fields.GetAt (n - 1).Value;
 			if (args.Length == 1 && name.StartsWith ("set")) {
 				fields [Field (target, name [3..], signature)] = args [0];
 				return null;
 			}
-			if (args.Length == 0 && fields.TryGetValue (name, out var value))
-				return value;
 			if (args.Length == 0 && name.StartsWith ("get"))
 				return fields [Field (target, name [3..], signature)];
-			if (args.Length == 0 && name.StartsWith ("is"))
-				return fields [Field (target, name [2..], signature)];
 			throw new MissingMethodException (target.Class?.Name, name + signature);
 		}
 
@@ -57,17 +44,8 @@ namespace JavaSide
 
 		public static object? CallStatic (JavaClass javaClass, string name, object?[] args)
 		{
-			var all = Constants (javaClass);
-			switch (name) {
-			case "values":
-				return new JavaObject (Vm.FindClass ("[L" + javaClass.Name + ";"), all.ToArray ());
-			case "valueOf":
-				var constant = (string) ((JavaObject) args [0]!).Value!;
-				return all.FirstOrDefault (c => (string?) c.Fields ["name"] == constant)
-					?? throw new ArgumentException ($"No enum constant {javaClass.Name.Replace ('/', '.')}.{constant}");
-			case "fromNumber":
-				return all.FirstOrDefault (c => Equals (c.Fields ["numberRep"], args [0])) ?? StaticField (javaClass, "Unknown");
-			}
+			if (name == "values")
+				return new JavaObject (Vm.FindClass ("[L" + javaClass.Name + ";"), Constants (javaClass).ToArray ());
 			throw new MissingMethodException (javaClass.Name, name);
 		}
 
@@ -95,14 +73,11 @@ namespace JavaSide
 		/// <summary>Java's toString: Kotlin's form for data classes, the name for enum constants.</summary>
 		public static string ToString (object? value) => value switch {
 			null => "null",
-			bool b => b ? "true" : "false",
 			IFormattable number => number.ToString (null, CultureInfo.InvariantCulture),
 			JavaObject { Value: not null } o => ToString (o.Value),
 			JavaObject o when o.Fields.ContainsKey ("ordinal") => (string) o.Fields ["name"]!,
 			JavaObject o when o.Fields.Count > 0 => o.Class!.Name [(o.Class.Name.LastIndexOf ('/') + 1)..] + "(" +
 				string.Join (", ", o.Fields.Select (f => f.Key + "=" + ToString (f.Value))) + ")",
-			JavaObject o => $"{o.Class?.Name.Replace ('/', '.')}@{RuntimeHelpers.GetHashCode (o):x}",
-			IEnumerable<JavaObject?> items => "[" + string.Join (", ", items.Select (ToString)) + "]",
 			_ => value.ToString ()!,
 		};
 	}

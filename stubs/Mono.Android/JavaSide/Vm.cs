@@ -155,28 +155,20 @@ namespace JavaSide
 				return null;
 			if (type.IsInstanceOfType (o.Peer))
 				return o.Peer;
-			var created = Activator.CreateInstance (PeerType (o, type), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
+			var created = Activator.CreateInstance (PeerType (o), BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null,
 					new object [] { NewRef (o), JniHandleOwnership.TransferLocalRef }, null)!;
 			return type.IsInstanceOfType (o.Peer) ? o.Peer : created;
 		}
 
-		static Type PeerType (JavaObject o, Type type)
-		{
-			for (var c = o.Class; c != null; c = c.Super)
-				if (Registered (c.Name) is { } t && type.IsAssignableFrom (t))
-					return t;
-			if (!type.IsAbstract && !type.IsInterface)
-				return type;
-			// An interface names its invoker, the class that calls a Java object through it.
-			return type.Assembly.GetType (type.GetCustomAttribute<RegisterAttribute> (false)!.Connector!, true)!;
-		}
+		static Type PeerType (JavaObject o) =>
+			Registered (o.Class!.Name) ?? throw new InvalidOperationException ($"No .NET type registers {o.Class.Name}");
 
 		static Type? Registered (string javaName)
 		{
 			lock (registry) {
 				if (registry.TryGetValue (javaName, out var known))
 					return known;
-				var found = Java.Interop.TypeManager.Lookup (javaName) ?? AppDomain.CurrentDomain.GetAssemblies ()
+				var found = AppDomain.CurrentDomain.GetAssemblies ()
 					.Where (a => a == typeof (Vm).Assembly || a.GetReferencedAssemblies ().Any (r => r.Name == "Mono.Android"))
 					.SelectMany (a => a.GetTypes ())
 					.FirstOrDefault (t => !t.IsAbstract && !t.IsInterface && t.GetCustomAttribute<RegisterAttribute> (false)?.Name == javaName);
@@ -241,20 +233,13 @@ namespace JavaSide
 		{
 			var codes = new List<char> ();
 			for (int i = 1; signature [i] != ')'; i++) {
-				var start = i;
-				while (signature [i] == '[')
-					i++;
+				codes.Add (signature [i]);
 				if (signature [i] == 'L')
 					i = signature.IndexOf (';', i);
-				codes.Add (i > start ? 'L' : signature [i]);
 			}
 			return codes.ToArray ();
 		}
 
-		public static char Return (string signature)
-		{
-			var r = signature [signature.IndexOf (')') + 1];
-			return r == '[' ? 'L' : r;
-		}
+		public static char Return (string signature) => signature [signature.IndexOf (')') + 1];
 	}
 }

@@ -126,11 +126,7 @@ namespace VevaCore
 		/// <summary>An E4X project is a folder holding project.json.</summary>
 		public static Project LoadE4X (string path, bool loadReadings)
 		{
-			var data = ProjectData.Parser.ParseJson (File.ReadAllText (Path.Combine (path, "project.json")));
-			if (!loadReadings)
-				foreach (var sensorField in data.Fields.SelectMany (f => f.SensorFields))
-					sensorField.Tracks.Clear ();
-			return FromData (data);
+			return FromData (ProjectData.Parser.ParseJson (File.ReadAllText (Path.Combine (path, "project.json"))));
 		}
 
 		public static Project LoadProtobufForADAM (string path)
