@@ -154,8 +154,7 @@ namespace Java.Interop
 
 		public unsafe JniObjectReference InvokeObjectMethod (string encodedMember, JniArgumentValue* parameters)
 		{
-			var (name, signature) = Vm.Member (encodedMember);
-			var result = Library.CallStatic (Vm.FindClass (members.JniPeerTypeName), name, JniArgumentValue.Read (signature, parameters));
+			var result = Library.CallStatic (Vm.FindClass (members.JniPeerTypeName), Vm.Member (encodedMember).Name);
 			return new JniObjectReference (Vm.NewRef ((JavaObject?) result));
 		}
 	}

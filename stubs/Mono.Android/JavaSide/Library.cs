@@ -42,7 +42,7 @@ namespace JavaSide
 			target.Fields.Keys.FirstOrDefault (k => string.Equals (k, property, StringComparison.OrdinalIgnoreCase))
 				?? throw new MissingMethodException (target.Class?.Name, property + signature);
 
-		public static object? CallStatic (JavaClass javaClass, string name, object?[] args)
+		public static object? CallStatic (JavaClass javaClass, string name)
 		{
 			if (name == "values")
 				return new JavaObject (Vm.FindClass ("[L" + javaClass.Name + ";"), Constants (javaClass).ToArray ());
