@@ -145,7 +145,11 @@ namespace XamarinDependency.Tests
                 Assert.True(File.Exists(file), file);
             }
             Assert.Equal(new[] { "EVA2000;FIELD", "FIELD;F1;30" }, File.ReadLines(Path.Combine(directory, "out", "Legacy", "F1.efl")).Take(2));
-            Assert.Contains("<coordinates>13.4", File.ReadAllText(Path.Combine(directory, "out", "Legacy", "F1.kml")));
+            var kml = Path.Combine(directory, "out", "Legacy", "F1.kml");
+            Assert.Contains("<coordinates>13.4", File.ReadAllText(kml));
+            Assert.DoesNotContain("<color>ff0000ff</color>", File.ReadAllText(kml));
+            Export(CoreExportFormat.Kml, null, e4x: true, scale: 1).Await(l => l.Progress.Contains(100));
+            Assert.Contains("<color>ff0000ff</color>", File.ReadAllText(kml));
             Assert.StartsWith("Easting;Northing;Height;Value;Time;Track", File.ReadAllText(Path.Combine(directory, "out", "Legacy", "F1.csv")));
         }
 
@@ -168,19 +172,16 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_AProjectionNotFoundLeavesTheExportInLocalCoordinates()
+        public void J5_AProjectionNotFoundIsAnErrorWithoutExport()
         {
-            const string local = "# Coordinates: local, metres east and north of the project's reference point";
-            var unknown = Export(CoreExportFormat.Uxo, new ProjectionMeta(9999, "None", 6258, "ETRS89"));
-            unknown.Await(l => l.Progress.Contains(100));
-            Assert.Empty(unknown.Errors);
-            Assert.Contains(local, File.ReadAllLines(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
+            var unknown = Export(CoreExportFormat.Uxo, new ProjectionMeta(9999, "None", 6258, "ETRS89")).AwaitEnd();
+            Assert.Equal(CoreError.InvalidInput, unknown.Errors.Single().Cause);
 
             service.SetBaseWorkingDirectory(directory);
-            var unreadable = Export(CoreExportFormat.Uxo, new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89"));
-            unreadable.Await(l => l.Progress.Contains(100));
+            var unreadable = Export(CoreExportFormat.Uxo, new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89")).AwaitEnd();
             Assert.Equal(CoreError.InvalidInput, unreadable.Errors.Single().Cause);
-            Assert.Contains(local, File.ReadAllLines(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
+            Assert.DoesNotContain(100, unknown.Progress.Concat(unreadable.Progress));
+            Assert.False(File.Exists(Path.Combine(directory, "out", "Legacy", "F1.uxo")));
         }
 
         [Fact]
@@ -200,19 +201,19 @@ namespace XamarinDependency.Tests
             Assert.DoesNotContain(100, listener.Progress);
         }
 
-        Listener Export(CoreExportFormat format, ProjectionMeta? projection, bool e4x = false)
+        Listener Export(CoreExportFormat format, ProjectionMeta? projection, bool e4x = false, long scale = 50)
         {
             var input = Path.Combine(directory, e4x ? "survey.e4x" : "survey");
             Directory.CreateDirectory(input);
             Host.WriteJson(Host.Survey(), Path.Combine(input, "project.json"));
             var listener = new Listener();
-            service.TransformE4XToLegacyFormat(Parameters(input, format, projection), listener);
+            service.TransformE4XToLegacyFormat(Parameters(input, format, projection, scale), listener);
             return listener;
         }
 
-        TransformE4XToLegacyParameters Parameters(string input, CoreExportFormat format, ProjectionMeta? projection) =>
+        TransformE4XToLegacyParameters Parameters(string input, CoreExportFormat format, ProjectionMeta? projection, long scale = 50) =>
             new TransformE4XToLegacyParameters("Legacy", input, Path.Combine(directory, "out"), format, projection, "Tests", "1.0",
-                new List<Java.Lang.Object> { new Java.Lang.Long(50) }, ";", ",");
+                new List<Java.Lang.Object> { new Java.Lang.Long(scale) }, ";", ",");
 
         static ProjectData ReadInfo(string path) => ProjectData.Parser.ParseJson(File.ReadAllText(path));
     }

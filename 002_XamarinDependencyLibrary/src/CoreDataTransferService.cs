@@ -170,9 +170,9 @@ namespace XamarinDependency.Library
             VevaCore.Project project;
             try
             {
-                // Any input path containing "e4x" anywhere, including in a parent directory name,
-                // is read as E4X; all others read project.json inside the input directory.
-                if (parameters.InputPath.Contains("e4x"))
+                // An input directory whose own name contains "e4x" is read as E4X; all others read
+                // project.json inside the input directory.
+                if (Path.GetFileName(Path.TrimEndingDirectorySeparator(parameters.InputPath)).Contains("e4x"))
                 {
                     Android.Util.Log.Info(TAG, "Loading project from e4x");
                     project = VevaCore.Project.LoadE4X(parameters.InputPath, true);
@@ -201,14 +201,13 @@ namespace XamarinDependency.Library
                 {
                     projectedCsMeta = this.GetProjectedCsMetaFromEpsgCodes(parameters.ProjectionMeta.CoordinateSystemEpsg,
                         parameters.ProjectionMeta.CoordinateSystemName, parameters.ProjectionMeta.DatumEpsg,
-                        parameters.ProjectionMeta.DatumName);
+                        parameters.ProjectionMeta.DatumName) ?? throw new KeyNotFoundException("EPSG codes not found in geodesy.xml");
                 }
                 catch (System.Exception)
                 {
                     Console.WriteLine("Error getting coordinate system meta data from geodesy.xml");
-                    // Unlike other errors this does not return, so the export still runs without a
-                    // projection after OnError has been reported.
                     progressListener.OnError(DE.Mellemex.Vevacoreinterface.Model.CoreError.InvalidInput, "Error getting coordinate system meta data from geodesy.xml");
+                    return;
                 }
             }
 
@@ -348,7 +347,7 @@ namespace XamarinDependency.Library
                         try
                         {
                             GoogleEarthKmlExport.ExportField(field, exportPathKml + ".kml", parameters.SoftwareName,
-                                parameters.SoftwareVersion);
+                                parameters.SoftwareVersion, colorTable);
                         }
                         catch (System.Exception e)
                         {
@@ -404,10 +403,8 @@ namespace XamarinDependency.Library
                         catch (System.Exception e)
                         {
                             Console.WriteLine("Error exporting field as csv\n" + e);
-                            // Unlike the other formats, a failed csv field does not stop the loop:
-                            // the remaining fields are still exported and the 100 progress update
-                            // is still sent after the errors.
                             progressListener.OnError(DE.Mellemex.Vevacoreinterface.Model.CoreError.InvalidInput, e.ToString());
+                            return;
                         }
                     }
 

@@ -224,10 +224,10 @@ namespace XamarinDependency.Library
         }
 
         /// <summary>
-        /// async void means exceptions thrown after the first await do not reach the caller. Errors
-        /// go out only through the OnError calls.
+        /// Exceptions thrown outside the try blocks stay in the returned task and do not reach the
+        /// caller. Errors go out only through the OnError calls.
         /// </summary>
-        private async void SearchSurfaceFieldTargetsImpl(SearchSurfaceTargetsParameters parameters, ICoreProgressListener progressListener, ICoreEstimatedTimeListener estimationListener, ICoreTargetResultListener listener, CancellationToken cancellationToken)
+        private async System.Threading.Tasks.Task SearchSurfaceFieldTargetsImpl(SearchSurfaceTargetsParameters parameters, ICoreProgressListener progressListener, ICoreEstimatedTimeListener estimationListener, ICoreTargetResultListener listener, CancellationToken cancellationToken)
         {
             Log.Info(TAG, "Request: searchTargets");
 

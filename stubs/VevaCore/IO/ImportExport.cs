@@ -80,13 +80,15 @@ namespace VevaCore.IO.Export
 
 	public static class GoogleEarthKmlExport
 	{
-		/// <summary>One line a track, in WGS 84.</summary>
-		public static void ExportField (MasterField field, string path, string softwareName, string softwareVersion)
+		/// <summary>One line a track, in WGS 84, coloured by the track's mean value from blue at the table's bottom to red at its top.</summary>
+		public static void ExportField (MasterField field, string path, string softwareName, string softwareVersion, ColorTable colorTable)
 		{
 			var reference = field.GeodeticReferencePoint ?? throw new InvalidOperationException ($"Field {field.Name} has no geodetic reference point");
 			XNamespace kml = "http://www.opengis.net/kml/2.2";
 			var tracks = field.SensorFields.SelectMany (f => f.Tracks).Select (t => new XElement (kml + "Placemark",
 				new XElement (kml + "name", t.Guid),
+				new XElement (kml + "Style", new XElement (kml + "LineStyle",
+					new XElement (kml + "color", Color (colorTable, t.Readings.Select (r => r.ProcessedValue).DefaultIfEmpty ().Average ())))),
 				new XElement (kml + "LineString",
 					new XElement (kml + "altitudeMode", "absolute"),
 					new XElement (kml + "coordinates", string.Join (" ", t.Readings.Select (r => {
@@ -97,6 +99,13 @@ namespace VevaCore.IO.Export
 				new XElement (kml + "name", field.Name),
 				new XElement (kml + "description", $"{softwareName} {softwareVersion}"),
 				tracks))).Save (path);
+		}
+
+		/// <summary>KML's aabbggrr.</summary>
+		static string Color (ColorTable table, double value)
+		{
+			var red = (int) Math.Round (255 * Math.Clamp ((value - table.ValueBottom) / (table.ValueTop - table.ValueBottom), 0, 1));
+			return $"ff{255 - red:x2}00{red:x2}";
 		}
 	}
 
