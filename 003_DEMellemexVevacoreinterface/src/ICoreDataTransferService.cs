@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace DE.Mellemex.Vevacoreinterface
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreDataTransferService']"
-    [Register ("de/mellemex/vevacoreinterface/ICoreDataTransferService", "", "DE.Mellemex.Vevacoreinterface.ICoreDataTransferServiceInvoker")]
+    [Register ("de/mellemex/vevacoreinterface/CoreDataTransferService", "", "DE.Mellemex.Vevacoreinterface.ICoreDataTransferServiceInvoker")]
     public interface ICoreDataTransferService : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 

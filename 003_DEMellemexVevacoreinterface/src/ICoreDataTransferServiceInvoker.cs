@@ -9,13 +9,13 @@ using Java.Interop;
 
 namespace DE.Mellemex.Vevacoreinterface {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='ICoreDataTransferService']"
-	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/ICoreDataTransferService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/CoreDataTransferService", DoNotGenerateAcw=true)]
 	internal class ICoreDataTransferServiceInvoker : global::Java.Lang.Object, global::DE.Mellemex.Vevacoreinterface.ICoreDataTransferService {
 		/// <summary>
 		/// The JNI type name here must match the Java interface exactly. Every member lookup
 		/// through _members resolves against it.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/ICoreDataTransferService", typeof (ICoreDataTransferServiceInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/CoreDataTransferService", typeof (ICoreDataTransferServiceInvoker));
 
 		/// <summary>
 		/// A global reference to the concrete class of the wrapped object, owned by this instance.
@@ -64,7 +64,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "de.mellemex.vevacoreinterface.ICoreDataTransferService"));
+						JNIEnv.GetClassNameFromInstance (handle), "de.mellemex.vevacoreinterface.CoreDataTransferService"));
 			return handle;
 		}
 

@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace DE.Mellemex.Vevacoreinterface
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreEvalService']"
-    [Register ("de/mellemex/vevacoreinterface/ICoreEvalService", "", "DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker")]
+    [Register ("de/mellemex/vevacoreinterface/CoreEvalService", "", "DE.Mellemex.Vevacoreinterface.ICoreEvalServiceInvoker")]
     public interface ICoreEvalService : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 

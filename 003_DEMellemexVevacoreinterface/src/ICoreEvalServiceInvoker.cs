@@ -7,7 +7,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 	/// DoNotGenerateAcw keeps the build from emitting a Java callable wrapper, so this type can
 	/// only wrap Java objects that already implement the interface.
 	/// </summary>
-	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/ICoreEvalService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/CoreEvalService", DoNotGenerateAcw=true)]
 	internal class ICoreEvalServiceInvoker : global::Java.Lang.Object, global::DE.Mellemex.Vevacoreinterface.ICoreEvalService {
 		IntPtr class_ref;
 
@@ -23,7 +23,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.ICoreEvalService'.");
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.CoreEvalService'.");
 			return handle;
 		}
 
@@ -197,7 +197,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 		/// The peer members are keyed by the interface's JNI name and supply java_class_ref for
 		/// type validation.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/ICoreEvalService", typeof (ICoreEvalServiceInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/CoreEvalService", typeof (ICoreEvalServiceInvoker));
 
 		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
 		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]

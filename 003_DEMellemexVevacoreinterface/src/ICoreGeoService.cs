@@ -4,7 +4,7 @@ using Android.Runtime;
 namespace DE.Mellemex.Vevacoreinterface
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreGeoService']"
-    [Register ("de/mellemex/vevacoreinterface/ICoreGeoService", "", "DE.Mellemex.Vevacoreinterface.ICoreGeoServiceInvoker")]
+    [Register ("de/mellemex/vevacoreinterface/CoreGeoService", "", "DE.Mellemex.Vevacoreinterface.ICoreGeoServiceInvoker")]
     public interface ICoreGeoService : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 

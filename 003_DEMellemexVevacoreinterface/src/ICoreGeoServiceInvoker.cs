@@ -4,13 +4,13 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DE.Mellemex.Vevacoreinterface {
-	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/ICoreGeoService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/CoreGeoService", DoNotGenerateAcw=true)]
 	internal class ICoreGeoServiceInvoker : global::Java.Lang.Object, ICoreGeoService {
 		/// <summary>
 		/// Keyed by the Java interface name. java_class_ref is taken from here and used only by
 		/// Validate for the instance check.
 		/// </summary>
-		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/ICoreGeoService", typeof (ICoreGeoServiceInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/CoreGeoService", typeof (ICoreGeoServiceInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -53,7 +53,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.ICoreGeoService'.");
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.CoreGeoService'.");
 			return handle;
 		}
 

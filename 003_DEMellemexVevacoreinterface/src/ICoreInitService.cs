@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace DE.Mellemex.Vevacoreinterface
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='de.mellemex.vevacoreinterface']/interface[@name='CoreInitService']"
-    [Register ("de/mellemex/vevacoreinterface/ICoreInitService", "", "DE.Mellemex.Vevacoreinterface.ICoreInitServiceInvoker")]
+    [Register ("de/mellemex/vevacoreinterface/CoreInitService", "", "DE.Mellemex.Vevacoreinterface.ICoreInitServiceInvoker")]
     public interface ICoreInitService : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
     {
 

@@ -5,9 +5,9 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace DE.Mellemex.Vevacoreinterface {
-	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/ICoreInitService", DoNotGenerateAcw=true)]
+	[global::Android.Runtime.Register ("de/mellemex/vevacoreinterface/CoreInitService", DoNotGenerateAcw=true)]
 	internal class ICoreInitServiceInvoker : global::Java.Lang.Object, ICoreInitService {
-		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/ICoreInitService", typeof (ICoreInitServiceInvoker));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("de/mellemex/vevacoreinterface/CoreInitService", typeof (ICoreInitServiceInvoker));
 
 		static IntPtr java_class_ref {
 			get { return _members.JniPeerType.PeerReference.Handle; }
@@ -45,7 +45,7 @@ namespace DE.Mellemex.Vevacoreinterface {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.ICoreInitService'.");
+				throw new InvalidCastException ("Unable to convert instance of type '" + JNIEnv.GetClassNameFromInstance (handle) + "' to type 'de.mellemex.vevacoreinterface.CoreInitService'.");
 			return handle;
 		}
 
