@@ -156,9 +156,7 @@ namespace XamarinDependency.Library
             ICoreProgressListener? progressListener)
         {
             Android.Util.Log.Info(TAG, "Request: exportData");
-            string outputTmpPath = parameters.OutputPath;
-            string projectName = parameters.ProjectName;
-            string exportPath = Path.Combine(outputTmpPath, parameters.ProjectName);
+            string exportPath = Path.Combine(parameters.OutputPath, parameters.ProjectName);
             // The output directory is created before the project is loaded, so a failed load can
             // still leave an empty directory behind.
             if (!Directory.Exists(exportPath))
@@ -215,7 +213,7 @@ namespace XamarinDependency.Library
             {
                 // Format 2 writes one epr file for the whole project, so it is the only case that
                 // does not require at least one field.
-                case 2:
+                case CoreExportFormat.EprNumber:
                     string exportPathEpr = Path.Combine(exportPath, parameters.ProjectName + ".epr");
                     Android.Util.Log.Info(TAG, "Export epr project " + project + " to " + exportPath);
                     try
@@ -230,7 +228,7 @@ namespace XamarinDependency.Library
                     }
 
                     break;
-                case 1:
+                case CoreExportFormat.EflNumber:
                     Android.Util.Log.Info(TAG, "Export efl project " + project + " with fields " + project.MasterFields);
                     // Field-based formats report "Fields empty" as an error instead of finishing
                     // with nothing written.
@@ -259,7 +257,7 @@ namespace XamarinDependency.Library
                     }
 
                     break;
-                case 3:
+                case CoreExportFormat.UxoNumber:
                     if (project.MasterFields.Count == 0)
                     {
                         Console.WriteLine("Fields empty");
@@ -290,7 +288,7 @@ namespace XamarinDependency.Library
                     }
 
                     break;
-                case 4:
+                case CoreExportFormat.TblNumber:
                     if (project.MasterFields.Count == 0)
                     {
                         Console.WriteLine("Fields empty");
@@ -321,7 +319,7 @@ namespace XamarinDependency.Library
                     }
 
                     break;
-                case 5:
+                case CoreExportFormat.KmlNumber:
                     if (project.MasterFields.Count == 0)
                     {
                         Console.WriteLine("Fields empty");
@@ -358,7 +356,7 @@ namespace XamarinDependency.Library
                     }
 
                     break;
-                case 6:
+                case CoreExportFormat.CsvNumber:
                     if (project.MasterFields.Count == 0)
                     {
                         Console.WriteLine("Fields empty");
