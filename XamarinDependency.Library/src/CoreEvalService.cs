@@ -34,10 +34,10 @@ namespace XamarinDependency.Library
         private void ComputeReadingsGridImpl(ComputeReadingsGridParameters parameters, ICoreProgressListener progressListener)
         {
             progressListener.OnProgressUpdate(5);
-            VevaCore.Project proj_;
+            VevaCore.Project project;
             try
             {
-                proj_ = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
+                project = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
             }
             catch (Exception e)
             {
@@ -48,7 +48,7 @@ namespace XamarinDependency.Library
             progressListener.OnProgressUpdate(20);
             // Only the first master field is evaluated. First() throws if there is none, and this
             // happens outside any try, so no OnError callback is made in that case.
-            var field = proj_.MasterFields.First();
+            var field = project.MasterFields.First();
             double dataGapSize = parameters.DataGapSize;
             var coreSensorType = parameters.SensorType == CoreSensorType.Magnetometer ? VevaCore.SensorType.Magnetometer : VevaCore.SensorType.Emi;
             // Only sensor fields of the requested sensor type are used. Each one has its
@@ -153,17 +153,17 @@ namespace XamarinDependency.Library
         {
             Log.Info(TAG, "Request: searchBoreholeTargets");
 
-            VevaCore.Project proj_;
+            VevaCore.Project project;
             try
             {
-                proj_ = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
+                project = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
             } catch (Exception e)
             {
                 System.Console.WriteLine(e);
                 progressListener.OnError(CoreError.InvalidInput, "Error loading project in Core library\n" + e);
                 return;
             }
-            var field = proj_.MasterFields.First();
+            var field = project.MasterFields.First();
             // Boreholes are taken only from the first sensor field of the first master field.
             var sensorfield = field.SensorFields.First();
             // Selected UUIDs are matched against the string form of each track Guid. UUIDs that
@@ -231,10 +231,10 @@ namespace XamarinDependency.Library
         {
             Log.Info(TAG, "Request: searchTargets");
 
-            VevaCore.Project proj_;
+            VevaCore.Project project;
             try
             {
-                proj_ = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
+                project = VevaCore.Project.LoadJsonForADAM(parameters.InputPath);
             }
             catch (Exception e)
             {
@@ -242,7 +242,7 @@ namespace XamarinDependency.Library
                 progressListener.OnError(CoreError.InvalidInput, "Error loading project in Core library\n" + e);
                 return;
             }
-            VevaCore.MasterField field = proj_.MasterFields.First();
+            VevaCore.MasterField field = project.MasterFields.First();
             var coreSensorType = parameters.SensorType == CoreSensorType.Magnetometer ? VevaCore.SensorType.Magnetometer : VevaCore.SensorType.Emi;
             SensorFieldCollection<SensorFieldBase> fieldCollection = new SensorFieldCollection<SensorFieldBase>();
 
@@ -319,7 +319,7 @@ namespace XamarinDependency.Library
             }
             // This is set before any result is sent, so progress callbacks stop before OnResult.
             stopProgressUpdates = true;
-            if (targets != null &&(targets as VevaCore.Collections.TargetCollection != null))
+            if (targets != null)
             {
                 listener.OnResult(targets.Select(Mapping.mapTarget).ToList());
             }

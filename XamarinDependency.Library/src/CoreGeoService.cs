@@ -74,9 +74,9 @@ namespace XamarinDependency.Library
                     // The file is resolved against the process working directory, so
                     // SetBaseWorkingDirectory must have been called first; changing that directory
                     // elsewhere in the process also changes where this file is found.
-                    var relativeFilePath = System.IO.Path.Combine(Environment.CurrentDirectory, "GeodesyEPSG.xml");
+                    var geodesyFilePath = System.IO.Path.Combine(Environment.CurrentDirectory, "GeodesyEPSG.xml");
                     var metadataHelper = new XmlMetaImportHelper();
-                    metadata = metadataHelper.Import(relativeFilePath);
+                    metadata = metadataHelper.Import(geodesyFilePath);
                 }
                 catch (System.Exception ex)
                 {
@@ -236,9 +236,9 @@ namespace XamarinDependency.Library
             try
             {
                 Log.Info(TAG, "Request: getGeodesyMetaData");
-                var relativeFilePath = System.IO.Path.Combine(Environment.CurrentDirectory, "GeodesyEPSG.xml");
+                var geodesyFilePath = System.IO.Path.Combine(Environment.CurrentDirectory, "GeodesyEPSG.xml");
                 var metadataHelper = new XmlMetaImportHelper();
-                metadata = metadataHelper.Import(relativeFilePath);
+                metadata = metadataHelper.Import(geodesyFilePath);
             }
             catch (System.Exception ex)
             {
