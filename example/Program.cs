@@ -25,14 +25,14 @@ var data = Path.GetFullPath(args[0]);
 var output = args.Length > 1 ? Directory.CreateDirectory(args[1]).FullName : Directory.CreateTempSubdirectory("xamarindependency-").FullName;
 Console.WriteLine($"data {data}, output {output}");
 
-// J13: the application starts.
+// The application starts.
 var activity = new MainActivity();
 unsafe
 {
     var noSavedState = stackalloc JValue[] { new JValue(IntPtr.Zero) };
     JNIEnv.CallVoidMethod(activity.Handle, JNIEnv.GetMethodID(JNIEnv.GetObjectClass(activity.Handle), "onCreate", "(Landroid/os/Bundle;)V"), noSavedState);
 }
-Console.WriteLine($"J13 MainActivity shows layout 0x{activity.ContentViewLayoutResId:x8} (activity_main is 0x{XamarinDependency.Application.Resource.Layout.activity_main:x8}); " +
+Console.WriteLine($"MainActivity shows layout 0x{activity.ContentViewLayoutResId:x8} (activity_main is 0x{XamarinDependency.Application.Resource.Layout.activity_main:x8}); " +
     $"the library's library_name is now 0x{XamarinDependency.Library.Resource.String.library_name:x8}");
 
 var init = Java<ICoreInitService>(new CoreInitService());
@@ -40,77 +40,77 @@ var transfer = Java<ICoreDataTransferService>(new CoreDataTransferService());
 var eval = Java<ICoreEvalService>(new CoreEvalService());
 var geo = Java<ICoreGeoService>(new CoreGeoService());
 
-// J1: GeodesyEPSG.xml ships beside the library.
+// GeodesyEPSG.xml ships beside the library.
 init.SetBaseWorkingDirectory(AppContext.BaseDirectory);
-Console.WriteLine($"J1 working directory {Environment.CurrentDirectory}");
+Console.WriteLine($"working directory {Environment.CurrentDirectory}");
 foreach (var sensor in init.Sensors!)
-    Console.WriteLine($"J1 sensor {sensor.Name}: {sensor.SensorType}, {sensor.Unit}, {sensor.SamplesPerSecond}/s, sensor base {sensor.SensorBase} m");
+    Console.WriteLine($"sensor {sensor.Name}: {sensor.SensorType}, {sensor.Unit}, {sensor.SamplesPerSecond}/s, sensor base {sensor.SensorBase} m");
 
 var info = transfer.ReadE4X1ProjectInfo(Path.Combine(data, "survey.veva"))!;
-Console.WriteLine($"J2 project {info.Name} at {info.GeoPoint}; fields {string.Join(", ", info.PlannedFields)}");
+Console.WriteLine($"project {info.Name} at {info.GeoPoint}; fields {string.Join(", ", info.PlannedFields)}");
 try
 {
     transfer.ReadE4X1ProjectInfo(Path.Combine(data, "survey.json"));
 }
 catch (Exception e)
 {
-    Console.WriteLine($"J2 survey.json: {e.Message}");
+    Console.WriteLine($"survey.json: {e.Message}");
 }
 
 foreach (var target in transfer.ImportTargetData(Path.Combine(data, "targets.csv"))!)
-    Console.WriteLine($"J3 target {Listener.Describe(target)}, {target.State}, \"{target.Remark}\"");
+    Console.WriteLine($"target {Listener.Describe(target)}, {target.State}, \"{target.Remark}\"");
 
 var e4x = Path.Combine(output, "legacy.e4x");
-Run("J4 legacy.epr to E4X", l => transfer.TransformEVA2000ProjectToE4X(Path.Combine(data, "legacy.epr"), e4x, l));
-Console.WriteLine($"J4 wrote {Path.Combine(e4x, "project.json")} ({new FileInfo(Path.Combine(e4x, "project.json")).Length} bytes)");
+Run("legacy.epr to E4X", l => transfer.TransformEVA2000ProjectToE4X(Path.Combine(data, "legacy.epr"), e4x, l));
+Console.WriteLine($"wrote {Path.Combine(e4x, "project.json")} ({new FileInfo(Path.Combine(e4x, "project.json")).Length} bytes)");
 
 var projection = new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89");
 foreach (var format in CoreExportFormat.Values().Where(f => f.NumberRep != CoreExportFormat.E4xNumber))
-    Run($"J5 E4X to {format}", l => transfer.TransformE4XToLegacyFormat(new TransformE4XToLegacyParameters("Legacy", e4x, output, format,
+    Run($"E4X to {format}", l => transfer.TransformE4XToLegacyFormat(new TransformE4XToLegacyParameters("Legacy", e4x, output, format,
         projection, "XamarinDependency example", "1.0", new List<Java.Lang.Object> { new Java.Lang.Long(20) }, ";", ","), l));
 foreach (var file in Directory.GetFiles(Path.Combine(output, "Legacy")).Order())
-    Console.WriteLine($"J5 wrote {Path.GetFileName(file)}: {File.ReadLines(file).Skip(File.ReadLines(file).Count() > 4 ? 4 : 0).First()}");
+    Console.WriteLine($"wrote {Path.GetFileName(file)}: {File.ReadLines(file).Skip(File.ReadLines(file).Count() > 4 ? 4 : 0).First()}");
 
 var gridFile = Path.Combine(output, "grid.pb");
-Run("J6 readings grid", l => eval.ComputeReadingsGrid(new ComputeReadingsGridParameters(1, "survey", "Survey", 1, "Meadow",
+Run("readings grid", l => eval.ComputeReadingsGrid(new ComputeReadingsGridParameters(1, "survey", "Survey", 1, "Meadow",
     CoreSensorType.Magnetometer, 0.3, true, Path.Combine(data, "survey.json"), gridFile), l));
 var grid = ComputedReadingsGridData.Parser.ParseFrom(File.ReadAllBytes(gridFile));
 var filled = grid.Values.Where(v => !float.IsNaN(v)).ToList();
-Console.WriteLine($"J6 grid {grid.Rows} x {grid.Columns} cells of {grid.CellWidth} m, {filled.Count} with a value, from {filled.Min():F1} to {filled.Max():F1} nT");
+Console.WriteLine($"grid {grid.Rows} x {grid.Columns} cells of {grid.CellWidth} m, {filled.Count} with a value, from {filled.Min():F1} to {filled.Max():F1} nT");
 
 var boreholes = new List<string?> { "0b0e4a1c-0000-4000-8000-000000000001", "0b0e4a1c-0000-4000-8000-000000000002" };
-Run("J7 borehole target, 0 to 6 m", l => eval.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Boreholes", 1, "Boreholes", boreholes,
+Run("borehole target, 0 to 6 m", l => eval.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Boreholes", 1, "Boreholes", boreholes,
     0, 6, true, Path.Combine(data, "boreholes.json")), l, l), result: true);
-Run("J7 borehole target, 3 to 6 m", l => eval.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Boreholes", 1, "Boreholes", boreholes,
+Run("borehole target, 3 to 6 m", l => eval.SearchBoreholeTarget(new SearchBoreholeTargetParameters("Boreholes", 1, "Boreholes", boreholes,
     3, 6, true, Path.Combine(data, "boreholes.json")), l, l), result: true);
 
 SearchSurfaceTargetsParameters Surface(CoreSensorType sensorType, IList<CorePoint2D?>? polygon) =>
     new SearchSurfaceTargetsParameters("Survey", 1, "Meadow", 0.3, sensorType, 10, polygon, true, Path.Combine(data, "survey.json"));
-Run("J8 magnetometer targets", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Magnetometer, null), l, l, l), result: true);
+Run("magnetometer targets", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Magnetometer, null), l, l, l), result: true);
 var westHalf = new List<CorePoint2D?> { new CorePoint2D(0, 0), new CorePoint2D(5, 0), new CorePoint2D(5, 5), new CorePoint2D(0, 5) };
-Run("J8 magnetometer targets in the west half", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Magnetometer, westHalf), l, l, l), result: true);
-Run("J8 EMI targets", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Emi, null), l, null, l), result: true);
+Run("magnetometer targets in the west half", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Magnetometer, westHalf), l, l, l), result: true);
+Run("EMI targets", l => eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Emi, null), l, null, l), result: true);
 
 var metadata = geo.GeodesyMetaData!;
-Console.WriteLine($"J9 groups {string.Join(", ", metadata.Groups.Select(g => g.Name))}; datums {string.Join(", ", metadata.Datums.Select(d => $"{d.EpsgCode} {d.Name}"))}");
+Console.WriteLine($"groups {string.Join(", ", metadata.Groups.Select(g => g.Name))}; datums {string.Join(", ", metadata.Datums.Select(d => $"{d.EpsgCode} {d.Name}"))}");
 foreach (var system in metadata.CoordinateSystems)
-    Console.WriteLine($"J9 {system.EpsgCode} {system.Name}, datums {string.Join(" ", system.PossibleDatums.Select(d => d.DoubleValue()))}");
+    Console.WriteLine($"{system.EpsgCode} {system.Name}, datums {string.Join(" ", system.PossibleDatums.Select(d => d.DoubleValue()))}");
 
 CorePoint3D Utm(double easting, double northing) => new CorePoint3D(easting, northing, 0);
 var reference = new CoreGeoPoint(52.516275, 13.377704, 74);
-Run("J10 geometry from UTM 33N", l => geo.TransformGeometry(new TransformGeometryParameters(projection, reference,
+Run("geometry from UTM 33N", l => geo.TransformGeometry(new TransformGeometryParameters(projection, reference,
     new List<CorePolyline> { new CorePolyline(1, new List<CorePoint3D> { Utm(389918.04, 5819699.13), Utm(389918.04, 5819799.13) }) },
     new List<CorePoint> { new CorePoint(2, Utm(390018.04, 5819699.13)) },
     new List<CoreCircle> { new CoreCircle(3, Utm(389868.04, 5819699.13), 5) },
     new List<CoreTextLabel> { new CoreTextLabel(4, Utm(389918.04, 5819649.13), 12) }), l, l), result: true);
 
-Console.WriteLine($"J11 MGRS of {reference}: {geo.ConvertGeoToMGRS(reference)}");
-Console.WriteLine($"J12 local (3, 2.25, 0) around {reference}: {geo.ConvertProjectToGeo(new CorePoint3D(3, 2.25, 0), reference)}");
+Console.WriteLine($"MGRS of {reference}: {geo.ConvertGeoToMGRS(reference)}");
+Console.WriteLine($"local (3, 2.25, 0) around {reference}: {geo.ConvertProjectToGeo(new CorePoint3D(3, 2.25, 0), reference)}");
 
-// J15: a search is cancelled through the CoreTask it returned, while it reports its first progress.
+// A search is cancelled through the CoreTask it returned, while it reports its first progress.
 var running = new ManualResetEventSlim();
 var cancelled = new ManualResetEventSlim();
-var searching = new Listener("J15 cancelled search", result: true) { OnProgress = _ => { running.Set(); cancelled.Wait(); } };
+var searching = new Listener("cancelled search", result: true) { OnProgress = _ => { running.Set(); cancelled.Wait(); } };
 var task = eval.SearchSurfaceFieldTargets(Surface(CoreSensorType.Magnetometer, null), searching, searching, searching)!;
 running.Wait();
 unsafe

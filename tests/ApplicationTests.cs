@@ -7,7 +7,7 @@ namespace XamarinDependency.Tests
     public class ApplicationTests
     {
         [Fact]
-        public unsafe void J13_TheApplicationStartsAndShowsActivityMain()
+        public unsafe void TheApplicationStartsAndShowsActivityMain()
         {
             var activity = new MainActivity();
             var savedInstanceState = stackalloc JValue[] { new JValue(System.IntPtr.Zero) };

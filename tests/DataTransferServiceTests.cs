@@ -22,7 +22,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J2_ReadsTheProjectInfoOfAVevaFile()
+        public void ReadsTheProjectInfoOfAVevaFile()
         {
             var project = Host.Survey();
             project.Fields.Add(new FieldData { Name = "Planned only" });
@@ -40,7 +40,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J2_OnlyAnExistingVevaFileIsRead()
+        public void OnlyAnExistingVevaFileIsRead()
         {
             var json = Host.WriteJson(Host.Survey(), Path.Combine(directory, "project.json"));
             var project = new ProjectData { Name = "No reference" };
@@ -53,7 +53,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J3_ImportsTargetsFromCsv()
+        public void ImportsTargetsFromCsv()
         {
             var path = Path.Combine(directory, "targets.csv");
             File.WriteAllLines(path, new[] {
@@ -74,7 +74,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J3_AFileThatCannotBeReadGivesNull()
+        public void AFileThatCannotBeReadGivesNull()
         {
             Assert.Null(service.ImportTargetData(Path.Combine(directory, "missing.csv")));
             var path = Path.Combine(directory, "bad.csv");
@@ -83,7 +83,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J4_TransformsAnEva2000ProjectToE4X()
+        public void TransformsAnEva2000ProjectToE4X()
         {
             var epr = Path.Combine(directory, "old.epr");
             File.WriteAllLines(epr, new[] {
@@ -107,7 +107,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J4_BadInputIsAnErrorWithoutCompletion()
+        public void BadInputIsAnErrorWithoutCompletion()
         {
             var epr = Path.Combine(directory, "bad.epr");
             File.WriteAllLines(epr, new[] { "EVA2000;PROJECT;Bad", "FIELD;A;0", "R;1;2;3;4;5" });
@@ -122,7 +122,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_ExportsAProjectToEpr()
+        public void ExportsAProjectToEpr()
         {
             var listener = Export(CoreExportFormat.Epr, null);
 
@@ -134,7 +134,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_EveryFormatWritesItsFileFromJsonOrE4X()
+        public void EveryFormatWritesItsFileFromJsonOrE4X()
         {
             foreach (var format in new[] { CoreExportFormat.Efl, CoreExportFormat.Uxo, CoreExportFormat.Tbl, CoreExportFormat.Kml, CoreExportFormat.Csv })
             {
@@ -154,7 +154,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_UxoTblAndCsvAreWrittenInTheProjectionAsked()
+        public void UxoTblAndCsvAreWrittenInTheProjectionAsked()
         {
             var projection = new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89");
             foreach (var format in new[] { CoreExportFormat.Uxo, CoreExportFormat.Tbl, CoreExportFormat.Csv })
@@ -172,7 +172,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_AProjectionNotFoundIsAnErrorWithoutExport()
+        public void AProjectionNotFoundIsAnErrorWithoutExport()
         {
             var unknown = Export(CoreExportFormat.Uxo, new ProjectionMeta(9999, "None", 6258, "ETRS89")).AwaitEnd();
             Assert.Equal(CoreError.InvalidInput, unknown.Errors.Single().Cause);
@@ -185,7 +185,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J5_NoFieldsAndUnknownFormatsAreErrors()
+        public void NoFieldsAndUnknownFormatsAreErrors()
         {
             var empty = Path.Combine(directory, "empty");
             Directory.CreateDirectory(empty);

@@ -19,7 +19,7 @@ namespace XamarinDependency.Tests
         readonly string directory = Host.TempDirectory();
 
         [Fact]
-        public void J6_ComputesTheReadingsGridOfTheFirstFieldIntoAProtobufFile()
+        public void ComputesTheReadingsGridOfTheFirstFieldIntoAProtobufFile()
         {
             var (listener, grid) = ComputeGrid(Host.Survey(), 0.3);
 
@@ -36,7 +36,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J6_TheDataGapSizeLeavesCellsEmptyAndAFieldNeedsBounds()
+        public void TheDataGapSizeLeavesCellsEmptyAndAFieldNeedsBounds()
         {
             var (_, grid) = ComputeGrid(Host.Survey(), 0.1);
             Assert.Contains(grid.Values, float.IsNaN);
@@ -48,7 +48,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J7_SearchesTheBoreholeTargetOfTheSelectedTracks()
+        public void SearchesTheBoreholeTargetOfTheSelectedTracks()
         {
             var input = Host.WriteJson(Boreholes(out var guids), Path.Combine(directory, "boreholes.json"));
 
@@ -62,7 +62,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J7_TheSelectionAndTheCompensationDecide()
+        public void TheSelectionAndTheCompensationDecide()
         {
             var input = Host.WriteJson(Boreholes(out var guids), Path.Combine(directory, "boreholes.json"));
 
@@ -76,7 +76,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J8_SearchesMagnetometerSurfaceTargetsWithTimeEstimates()
+        public void SearchesMagnetometerSurfaceTargetsWithTimeEstimates()
         {
             var listener = SearchSurface(CoreSensorType.Magnetometer, null);
 
@@ -89,7 +89,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J8_ThePolygonFiltersAndEmiHasItsOwnSearch()
+        public void ThePolygonFiltersAndEmiHasItsOwnSearch()
         {
             var square = new List<CorePoint2D?> { new CorePoint2D(0, 0), new CorePoint2D(10, 0), new CorePoint2D(10, 10), new CorePoint2D(0, 10) };
             Assert.Equal(8.0, SearchSurface(CoreSensorType.Magnetometer, square).Targets!.Single().Location!.GetX(), 6);
@@ -104,7 +104,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J15_ARunningSearchIsCancelledThroughItsCoreTask()
+        public void ARunningSearchIsCancelledThroughItsCoreTask()
         {
             var running = new ManualResetEventSlim();
             var cancelled = new ManualResetEventSlim();

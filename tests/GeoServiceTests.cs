@@ -21,7 +21,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J9_ReadsTheGeodesyMetadata()
+        public void ReadsTheGeodesyMetadata()
         {
             var metadata = service.GeodesyMetaData!;
 
@@ -34,14 +34,14 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J9_WithoutGeodesyEpsgXmlThereIsNoMetadata()
+        public void WithoutGeodesyEpsgXmlThereIsNoMetadata()
         {
             service.SetBaseWorkingDirectory(Host.TempDirectory());
             Assert.Null(service.GeodesyMetaData);
         }
 
         [Fact]
-        public void J10_TransformsGeometryFromTheProjectedSystemToLocalCartesian()
+        public void TransformsGeometryFromTheProjectedSystemToLocalCartesian()
         {
             CorePoint3D At(double east, double north) => new CorePoint3D(Easting + east, Northing + north, 0);
             var parameters = new TransformGeometryParameters(new ProjectionMeta(25833, "ETRS89 / UTM zone 33N", 6258, "ETRS89"),
@@ -68,7 +68,7 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J10_AnUnknownProjectionIsAnErrorWithoutResult()
+        public void AnUnknownProjectionIsAnErrorWithoutResult()
         {
             var parameters = new TransformGeometryParameters(new ProjectionMeta(9999, "None", 6258, "ETRS89"), new CoreGeoPoint(Latitude, Longitude, 0),
                 new List<CorePolyline>(), new List<CorePoint> { new CorePoint(1, new CorePoint3D(Easting, Northing, 0)) },
@@ -83,13 +83,13 @@ namespace XamarinDependency.Tests
         }
 
         [Fact]
-        public void J11_ConvertsAGeoPointToMgrs()
+        public void ConvertsAGeoPointToMgrs()
         {
             Assert.Equal("33UUU8991819699", service.ConvertGeoToMGRS(new CoreGeoPoint(Latitude, Longitude, 34)));
         }
 
         [Fact]
-        public void J12_ConvertsALocalPointToAGeoPoint()
+        public void ConvertsALocalPointToAGeoPoint()
         {
             // One minute of latitude at 52.5° N is 1854.6 m.
             var geo = service.ConvertProjectToGeo(new CorePoint3D(0, 1854.628, 0), new CoreGeoPoint(52.5, 13.4, 40))!;

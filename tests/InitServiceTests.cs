@@ -9,7 +9,7 @@ namespace XamarinDependency.Tests
     public class InitServiceTests
     {
         [Fact]
-        public void J1_SetsTheWorkingDirectoryAndListsTheSensors()
+        public void SetsTheWorkingDirectoryAndListsTheSensors()
         {
             var directory = Host.TempDirectory();
             var service = Host.Java<ICoreInitService>(new CoreInitService());
